@@ -1,0 +1,7 @@
+namespace galdalio.model.system.morpheus
+{
+    public class Dox : BaseClass
+    {
+        public Dox() : base() { }
+    }
+}

@@ -1,0 +1,7 @@
+namespace galdalio.model.system.pangaea
+{
+    public class Application : BaseClass
+    {
+        public Application() : base() { }
+    }
+}
