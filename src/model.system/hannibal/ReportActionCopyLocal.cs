@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace galdalio.model.system.hannibal
 {
-    public class ReportActionCopyLocal : IReportAction
+    public class ReportActionCopyLocal : IReportActionCopyLocal
     {
         public ReportActionType Type => ReportActionType.COPY_LOCAL;
 

@@ -1,0 +1,7 @@
+namespace galdalio.model.system
+{
+    public class BaseClass : IBaseClass
+    {
+        public BaseClass() { }
+    }
+}

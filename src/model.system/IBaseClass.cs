@@ -1,0 +1,6 @@
+namespace galdalio.model.system
+{
+    public interface IBaseClass
+    {
+    }
+}
